@@ -76,14 +76,14 @@ namespace LED伺服器
         private void frmLED伺服_Load(object sender, EventArgs e)
         {
             // Order matters: the app.config values go into the boxes first, the INI then sets the
-            // LED1–3 fields, and step 72 reads the boxes back into the fields. Step 73 then shows
+            // LED1–5 fields, and step 72 reads the boxes back into the fields. Step 73 then shows
             // the INI values. Moving step 73 before step 72 would change where LED2's width and
             // height come from.
             dlp_加载所有设置();
             LED_加载INI配置文件信息();
             dlp_所有设置值加载一次();
             LED_界面显示_INI配置文件信息();
-            // Only the LED1–3 enable flags are read from the INI. A flag that is null or holds
+            // The LED1–5 enable flags are read from the INI. A flag that is null or holds
             // anything but "1" hides its group, and the send methods also return early for it.
             groupBox1.Visible = (load_启用LED01 == "1");
             groupBox2.Visible = (load_启用LED02 == "1");
@@ -118,6 +118,18 @@ namespace LED伺服器
                 glo_LEDIP3 = ini0.ReadString("LED3", "IP", "392.368.31.9");
                 glo_LED宽度3 = ini0.ReadInt("LED3", "屏宽", 64);
                 glo_LED高度3 = ini0.ReadInt("LED3", "屏高", 16);
+
+                //加载LED4
+                load_启用LED04 = ini0.ReadString("LED4", "启用", "0");
+                glo_LEDIP4 = ini0.ReadString("LED4", "IP", "492.468.31.9");
+                glo_LED宽度4 = ini0.ReadInt("LED4", "屏宽", 64);
+                glo_LED高度4 = ini0.ReadInt("LED4", "屏高", 16);
+
+                //加载LED5
+                load_启用LED05 = ini0.ReadString("LED5", "启用", "0");
+                glo_LEDIP5 = ini0.ReadString("LED5", "IP", "592.568.31.9");
+                glo_LED宽度5 = ini0.ReadInt("LED5", "屏宽", 64);
+                glo_LED高度5 = ini0.ReadInt("LED5", "屏高", 16);
             }
             catch (Exception ex)
             {
@@ -140,6 +152,14 @@ namespace LED伺服器
                 txt_IP3.Text = glo_LEDIP3;
                 txt_宽3.Text = glo_LED宽度3.ToString();
                 txt_高3.Text = glo_LED高度3.ToString();
+
+                txt_IP4.Text = glo_LEDIP4;
+                txt_宽4.Text = glo_LED宽度4.ToString();
+                txt_高4.Text = glo_LED高度4.ToString();
+
+                txt_IP5.Text = glo_LEDIP5;
+                txt_宽5.Text = glo_LED宽度5.ToString();
+                txt_高5.Text = glo_LED高度5.ToString();
             }
             catch (Exception ex)
             {
@@ -592,7 +612,7 @@ namespace LED伺服器
             play_prop.InStyle = 0;
             play_prop.DelayTime = 10;
             play_prop.Speed = 4;
-            ret = LedDll.LV_AddMultiLineTextToImageTextArea(prog, program_index, area_index, 1, "LED2.txt", ref prop, ref play_prop, 2, 0);//左对齐,下对齐
+            ret = LedDll.LV_AddMultiLineTextToImageTextArea(prog, program_index, area_index, 1, "LED3.txt", ref prop, ref play_prop, 2, 0);//左对齐,下对齐
             ret = LedDll.LV_Send(ref info, prog);
             LedDll.LV_DeleteProgram(prog);
             if (ret != 0)
@@ -706,7 +726,7 @@ namespace LED伺服器
             play_prop.InStyle = 0;
             play_prop.DelayTime = 10;
             play_prop.Speed = 4;
-            ret = LedDll.LV_AddMultiLineTextToImageTextArea(prog, program_index, area_index, 1, "LED4.txt", ref prop, ref play_prop, 2, 0);//左对齐,下对齐
+            ret = LedDll.LV_AddMultiLineTextToImageTextArea(prog, program_index, area_index, 1, "LED5.txt", ref prop, ref play_prop, 2, 0);//左对齐,下对齐
             ret = LedDll.LV_Send(ref info, prog);
             LedDll.LV_DeleteProgram(prog);
             if (ret != 0)
