@@ -365,6 +365,16 @@ namespace CamSDKOCXLib {
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern  int ContrastFingerprintBase64([global::System.Runtime.InteropServices.MarshalAsAttribute(UnmanagedType.BStr)] [global::System.Runtime.InteropServices.InAttribute()] string Base64FPFeature1, [global::System.Runtime.InteropServices.MarshalAsAttribute(UnmanagedType.BStr)] [global::System.Runtime.InteropServices.InAttribute()] string Base64FPFeature2);
         
+        [global::System.Runtime.InteropServices.DispIdAttribute(58)]
+        public virtual extern  string TEST {
+            [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [param: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
         [global::System.Runtime.InteropServices.DispIdAttribute(59)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern  int ZoomIn();
@@ -646,5 +656,9 @@ namespace CamSDKOCXLib {
         [global::System.Runtime.InteropServices.DispIdAttribute(115)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern  int GetIDCardOneFingerType(int index);
+        
+        public virtual extern  event _DCamSDKOCXEvents_OnCaptureButtonClickEventHandler OnCaptureButtonClick;
+        
+        public virtual extern  event _DCamSDKOCXEvents_KeyDevStateEventHandler KeyDevState;
     }
 }
