@@ -5,10 +5,11 @@ using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.ComTypes;
 using System.Windows.Forms;
 using AxCamSDKOCXLib;
+using AxThumbnailLib;
 using CamSDKOCXLib;
 using Xunit;
 
-public class CameraTests
+public class ActiveXControlTests
 {
     [Fact]
     public void CallsBeforeAControlIsAttachedThrowNamingTheMember()
@@ -16,6 +17,8 @@ public class CameraTests
         AxCamSDKOCX camera = new AxCamSDKOCX();
         Assert.Contains("OpenDev", Assert.Throws<AxHost.InvalidActiveXStateException>(() => camera.OpenDev(0, 0, 1920, 1080)).ToString());
         Assert.Contains("TEST", Assert.Throws<AxHost.InvalidActiveXStateException>(() => camera.TEST).ToString());
+        AxThumbnail thumbnail = new AxThumbnail();
+        Assert.Contains("setImage", Assert.Throws<AxHost.InvalidActiveXStateException>(() => thumbnail.setImage(0, "a.jpg")).ToString());
     }
 
     [Fact]
