@@ -76,6 +76,12 @@ public class LedSendTests
             Assert.Empty(card.Messages);
             // The timer did tick: the spinner has turned on from "-".
             Assert.NotEqual("-", led.Find<Label>("lbl_进度").Text);
+            // A missing or an empty Led0.txt is no trigger either, and the timer goes on.
+            File.Delete("Led0.txt");
+            led.Pump(1500);
+            File.WriteAllText("Led0.txt", "");
+            led.Pump(1500);
+            Assert.Empty(card.Messages);
         }
     }
 

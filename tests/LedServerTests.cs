@@ -34,10 +34,18 @@ public class LedServerTests
                 led.Find<ComboBox>("cbb_控制卡1").SelectedIndex = 2;
                 led.Click("btn_保存设置");
                 Assert.Contains("配置信息保存成功!", led.Log);
+                KeyValueConfigurationCollection settings = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None).AppSettings.Settings;
+                Assert.Equal("16", settings["字体大小"].Value);
+                Assert.Equal("2", settings["led1_类型"].Value);
+
+                // A config file that can't be written is reported, not logged as saved. (Mono
+                // empties the locked file on the failed save; finally puts it back.)
+                using (new FileStream(configPath, FileMode.Open, FileAccess.Read, FileShare.None))
+                {
+                    led.Click("btn_保存设置");
+                }
+                Assert.Contains("配置信息保存失败!", led.Log);
             }
-            KeyValueConfigurationCollection settings = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None).AppSettings.Settings;
-            Assert.Equal("16", settings["字体大小"].Value);
-            Assert.Equal("2", settings["led1_类型"].Value);
         }
         finally
         {

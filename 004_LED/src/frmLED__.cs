@@ -76,13 +76,12 @@ namespace LED伺服器
         private void frmLED伺服_Load(object sender, EventArgs e)
         {
             // Order matters: the app.config values go into the boxes first, the INI then sets the
-            // LED1–5 fields, and step 72 reads the boxes back into the fields. Step 73 then shows
-            // the INI values. Moving step 73 before step 72 would change where LED2's width and
-            // height come from.
+            // LED1–5 fields and shows them in the boxes, and only then are the boxes read back into
+            // the fields, so that LED2's width and height are the INI's, as for the other screens.
             dlp_加载所有设置();
             LED_加载INI配置文件信息();
-            dlp_所有设置值加载一次();
             LED_界面显示_INI配置文件信息();
+            dlp_所有设置值加载一次();
             // The LED1–5 enable flags are read from the INI. A flag that is null or holds
             // anything but "1" hides its group, and the send methods also return early for it.
             groupBox1.Visible = (load_启用LED01 == "1");
@@ -209,20 +208,20 @@ namespace LED伺服器
         {
             //保存程序中所有配置信息
             //字体
-            SetConfigValue("字体大小", cbb_字体大小.Text);
-            SetConfigValue("字体大小2", cbb_字体大小2.Text);
+            bool bl = SetConfigValue("字体大小", cbb_字体大小.Text);
+            bl &= SetConfigValue("字体大小2", cbb_字体大小2.Text);
             //控制卡型号
-            SetConfigValue("led1_类型", cbb_控制卡1.SelectedIndex.ToString());
-            SetConfigValue("led1_颜色", cbb_屏颜色1.SelectedIndex.ToString());
-            SetConfigValue("led2_类型", cbb_控制卡2.SelectedIndex.ToString());
-            SetConfigValue("led2_颜色", cbb_屏颜色2.SelectedIndex.ToString());
-            SetConfigValue("led3_类型", cbb_控制卡3.SelectedIndex.ToString());
-            SetConfigValue("led3_颜色", cbb_屏颜色3.SelectedIndex.ToString());
-            SetConfigValue("led4_类型", cbb_控制卡4.SelectedIndex.ToString());
-            SetConfigValue("led4_颜色", cbb_屏颜色4.SelectedIndex.ToString());
-            SetConfigValue("led5_类型", cbb_控制卡5.SelectedIndex.ToString());
-            SetConfigValue("led5_颜色", cbb_屏颜色5.SelectedIndex.ToString());
-            log_显示日志消息("配置信息保存成功!");
+            bl &= SetConfigValue("led1_类型", cbb_控制卡1.SelectedIndex.ToString());
+            bl &= SetConfigValue("led1_颜色", cbb_屏颜色1.SelectedIndex.ToString());
+            bl &= SetConfigValue("led2_类型", cbb_控制卡2.SelectedIndex.ToString());
+            bl &= SetConfigValue("led2_颜色", cbb_屏颜色2.SelectedIndex.ToString());
+            bl &= SetConfigValue("led3_类型", cbb_控制卡3.SelectedIndex.ToString());
+            bl &= SetConfigValue("led3_颜色", cbb_屏颜色3.SelectedIndex.ToString());
+            bl &= SetConfigValue("led4_类型", cbb_控制卡4.SelectedIndex.ToString());
+            bl &= SetConfigValue("led4_颜色", cbb_屏颜色4.SelectedIndex.ToString());
+            bl &= SetConfigValue("led5_类型", cbb_控制卡5.SelectedIndex.ToString());
+            bl &= SetConfigValue("led5_颜色", cbb_屏颜色5.SelectedIndex.ToString());
+            log_显示日志消息(bl ? "配置信息保存成功!" : "配置信息保存失败!");
         }
         /// <summary>
         /// Adds the key if it is absent, otherwise overwrites it. RefreshSection drops the cached
@@ -463,7 +462,8 @@ namespace LED伺服器
 
             info = GetCommunicationInfo1();
 
-            // The program handle is released by LV_DeleteProgram after sending.
+            // The program handle is released by LV_DeleteProgram after sending, or when adding
+            // the program fails.
             prog = LedDll.LV_CreateProgramEx(Convert.ToInt32(glo_LED宽度1), Convert.ToInt32(glo_LED高度1), Convert.ToInt32(glo_LED颜色1), Convert.ToInt32(glo_LED灰度1), 0);
 
             program_index = 0;
@@ -471,6 +471,7 @@ namespace LED伺服器
             if (ret != 0)
             {
                 msg = LedDll.LS_GetError(ret);
+                LedDll.LV_DeleteProgram(prog);
                 MessageBox.Show(msg);
                 // This error goes to a modal message box, not to the log.
                 return;
@@ -533,6 +534,7 @@ namespace LED伺服器
             if (ret != 0)
             {
                 msg = LedDll.LS_GetError(ret);
+                LedDll.LV_DeleteProgram(prog);
                 MessageBox.Show(msg);
                 return;
             }
@@ -592,6 +594,7 @@ namespace LED伺服器
             if (ret != 0)
             {
                 msg = LedDll.LS_GetError(ret);
+                LedDll.LV_DeleteProgram(prog);
                 MessageBox.Show(msg);
                 return;
             }
@@ -649,6 +652,7 @@ namespace LED伺服器
             if (ret != 0)
             {
                 msg = LedDll.LS_GetError(ret);
+                LedDll.LV_DeleteProgram(prog);
                 MessageBox.Show(msg);
                 return;
             }
@@ -706,6 +710,7 @@ namespace LED伺服器
             if (ret != 0)
             {
                 msg = LedDll.LS_GetError(ret);
+                LedDll.LV_DeleteProgram(prog);
                 MessageBox.Show(msg);
                 return;
             }
@@ -814,10 +819,9 @@ namespace LED伺服器
         private void tmr_定时发送_Tick(object sender, EventArgs e)
         {
             string fpath = Environment.CurrentDirectory + @"\Led0.txt";
-            string t_patter = File.ReadAllText(fpath, System.Text.Encoding.UTF8);
-            // An empty Led0.txt makes Substring throw ArgumentOutOfRangeException, and a missing
-            // file throws FileNotFoundException.
-            t_patter = t_patter.Substring(0, 1);
+            // A missing or empty Led0.txt is no trigger.
+            string t_patter = File.Exists(fpath) ? File.ReadAllText(fpath, System.Text.Encoding.UTF8) : "";
+            t_patter = t_patter.Length > 0 ? t_patter.Substring(0, 1) : "";
             if (t_patter == "1")
             {
                 log_显示日志消息("准备更新LED显示");
