@@ -186,8 +186,7 @@ namespace AxCamSDKOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetFileNameOnDirectory", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  this.ocx.GetFileNameOnDirectory(index);
-            return retVal;
+            return this.ocx.GetFileNameOnDirectory(index);
         }
         
         /// <summary>
@@ -200,8 +199,7 @@ namespace AxCamSDKOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("StartMultiRecord", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.StartMultiRecord(filePath, microphoneID, nCurVideoFormatID, nCompressionRadioValue);
-            return retVal;
+            return this.ocx.StartMultiRecord(filePath, microphoneID, nCurVideoFormatID, nCompressionRadioValue);
         }
         
         public virtual int StopMultiRecord()
@@ -210,8 +208,7 @@ namespace AxCamSDKOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("StopMultiRecord", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.StopMultiRecord();
-            return retVal;
+            return this.ocx.StopMultiRecord();
         }
         
         public virtual int AddVideoToMultiRecord(int nVideoIndex)
@@ -220,8 +217,7 @@ namespace AxCamSDKOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("AddVideoToMultiRecord", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.AddVideoToMultiRecord(nVideoIndex);
-            return retVal;
+            return this.ocx.AddVideoToMultiRecord(nVideoIndex);
         }
         
         public virtual int GetCurResolutionWidth()
@@ -230,8 +226,7 @@ namespace AxCamSDKOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetCurResolutionWidth", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.GetCurResolutionWidth();
-            return retVal;
+            return this.ocx.GetCurResolutionWidth();
         }
         
         public virtual int GetCurResolutionHeight()
@@ -240,8 +235,7 @@ namespace AxCamSDKOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetCurResolutionHeight", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.GetCurResolutionHeight();
-            return retVal;
+            return this.ocx.GetCurResolutionHeight();
         }
         
         public virtual int GetCurMediaType()
@@ -250,8 +244,7 @@ namespace AxCamSDKOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetCurMediaType", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.GetCurMediaType();
-            return retVal;
+            return this.ocx.GetCurMediaType();
         }
         
         public virtual int GetAudioDevCount()
@@ -260,8 +253,7 @@ namespace AxCamSDKOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetAudioDevCount", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.GetAudioDevCount();
-            return retVal;
+            return this.ocx.GetAudioDevCount();
         }
         
         public virtual string GetAudioDevName(int nIndex)
@@ -270,8 +262,7 @@ namespace AxCamSDKOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetAudioDevName", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  this.ocx.GetAudioDevName(nIndex);
-            return retVal;
+            return this.ocx.GetAudioDevName(nIndex);
         }
         
         public virtual int GetMicrophoneVolumeLevel()
@@ -280,8 +271,7 @@ namespace AxCamSDKOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetMicrophoneVolumeLevel", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.GetMicrophoneVolumeLevel();
-            return retVal;
+            return this.ocx.GetMicrophoneVolumeLevel();
         }
         
         public virtual int GetSnapState()
@@ -290,8 +280,7 @@ namespace AxCamSDKOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetSnapState", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.GetSnapState();
-            return retVal;
+            return this.ocx.GetSnapState();
         }
         
         public virtual int RecognizeBarcodeEx(string imagePath, int nCodeType)
@@ -300,8 +289,7 @@ namespace AxCamSDKOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("RecognizeBarcodeEx", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.RecognizeBarcodeEx(imagePath, nCodeType);
-            return retVal;
+            return this.ocx.RecognizeBarcodeEx(imagePath, nCodeType);
         }
         
         public virtual string GetRecognizeBarcodeExText(int nIndex)
@@ -310,8 +298,7 @@ namespace AxCamSDKOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetRecognizeBarcodeExText", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  this.ocx.GetRecognizeBarcodeExText(nIndex);
-            return retVal;
+            return this.ocx.GetRecognizeBarcodeExText(nIndex);
         }
         
         public virtual string GetDevPid(int nIndex)
@@ -320,8 +307,7 @@ namespace AxCamSDKOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetDevPid", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  this.ocx.GetDevPid(nIndex);
-            return retVal;
+            return this.ocx.GetDevPid(nIndex);
         }
         
         public virtual string GetDevVid(int nIndex)
@@ -330,8 +316,7 @@ namespace AxCamSDKOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetDevVid", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  this.ocx.GetDevVid(nIndex);
-            return retVal;
+            return this.ocx.GetDevVid(nIndex);
         }
         
         public virtual int GetMultiRecordMicrophoneVolumeLevel()
@@ -340,8 +325,7 @@ namespace AxCamSDKOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetMultiRecordMicrophoneVolumeLevel", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.GetMultiRecordMicrophoneVolumeLevel();
-            return retVal;
+            return this.ocx.GetMultiRecordMicrophoneVolumeLevel();
         }
         
         public virtual string GetImageCusCropRect()
@@ -350,8 +334,7 @@ namespace AxCamSDKOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetImageCusCropRect", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  this.ocx.GetImageCusCropRect();
-            return retVal;
+            return this.ocx.GetImageCusCropRect();
         }
         
         public virtual string GetVideoParameter(int filterType, int propertyID)
@@ -360,8 +343,7 @@ namespace AxCamSDKOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetVideoParameter", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  this.ocx.GetVideoParameter(filterType, propertyID);
-            return retVal;
+            return this.ocx.GetVideoParameter(filterType, propertyID);
         }
         
         public virtual int OtrInit()
@@ -370,8 +352,7 @@ namespace AxCamSDKOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("OtrInit", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.OtrInit();
-            return retVal;
+            return this.ocx.OtrInit();
         }
         
         public virtual int OtrUnInit()
@@ -380,8 +361,7 @@ namespace AxCamSDKOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("OtrUnInit", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.OtrUnInit();
-            return retVal;
+            return this.ocx.OtrUnInit();
         }
         
         public virtual int OtrGetTemplateCount()
@@ -390,8 +370,7 @@ namespace AxCamSDKOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("OtrGetTemplateCount", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.OtrGetTemplateCount();
-            return retVal;
+            return this.ocx.OtrGetTemplateCount();
         }
         
         public virtual string OtrGetTemplateInfo(int index)
@@ -400,8 +379,7 @@ namespace AxCamSDKOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("OtrGetTemplateInfo", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  this.ocx.OtrGetTemplateInfo(index);
-            return retVal;
+            return this.ocx.OtrGetTemplateInfo(index);
         }
         
         public virtual string OtrRecog(int index, string imagePath)
@@ -410,8 +388,7 @@ namespace AxCamSDKOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("OtrRecog", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  this.ocx.OtrRecog(index, imagePath);
-            return retVal;
+            return this.ocx.OtrRecog(index, imagePath);
         }
         
         public virtual int RotateImage(string filePath, int nMode)
@@ -420,8 +397,7 @@ namespace AxCamSDKOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("RotateImage", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.RotateImage(filePath, nMode);
-            return retVal;
+            return this.ocx.RotateImage(filePath, nMode);
         }
         
         public virtual int IsStillPin()
@@ -430,8 +406,7 @@ namespace AxCamSDKOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("IsStillPin", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.IsStillPin();
-            return retVal;
+            return this.ocx.IsStillPin();
         }
         
         public virtual int SetPreviewResolution(int width, int height)
@@ -440,8 +415,7 @@ namespace AxCamSDKOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("SetPreviewResolution", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.SetPreviewResolution(width, height);
-            return retVal;
+            return this.ocx.SetPreviewResolution(width, height);
         }
         
         public virtual int SetPreviewMediaType(int subtypeIndex)
@@ -450,8 +424,7 @@ namespace AxCamSDKOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("SetPreviewMediaType", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.SetPreviewMediaType(subtypeIndex);
-            return retVal;
+            return this.ocx.SetPreviewMediaType(subtypeIndex);
         }
         
         public virtual string GetIDCardOneFingerData(int index, string dataPath)
@@ -460,8 +433,7 @@ namespace AxCamSDKOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetIDCardOneFingerData", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  this.ocx.GetIDCardOneFingerData(index, dataPath);
-            return retVal;
+            return this.ocx.GetIDCardOneFingerData(index, dataPath);
         }
         
         public virtual int GetIDCardOneFingerType(int index)
@@ -470,8 +442,7 @@ namespace AxCamSDKOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetIDCardOneFingerType", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.GetIDCardOneFingerType(index);
-            return retVal;
+            return this.ocx.GetIDCardOneFingerType(index);
         }
         
         /// <summary>
@@ -493,8 +464,7 @@ namespace AxCamSDKOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("InitCameraLib", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.InitCameraLib();
-            return retVal;
+            return this.ocx.InitCameraLib();
         }
         
         public virtual int UnInitCameraLib()
@@ -503,8 +473,7 @@ namespace AxCamSDKOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("UnInitCameraLib", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.UnInitCameraLib();
-            return retVal;
+            return this.ocx.UnInitCameraLib();
         }
         
         public virtual int GetDevCount()
@@ -513,8 +482,7 @@ namespace AxCamSDKOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetDevCount", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.GetDevCount();
-            return retVal;
+            return this.ocx.GetDevCount();
         }
         
         public virtual int GetDevType(int index)
@@ -523,8 +491,7 @@ namespace AxCamSDKOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetDevType", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.GetDevType(index);
-            return retVal;
+            return this.ocx.GetDevType(index);
         }
         
         public virtual string GetDevName(int index)
@@ -533,8 +500,7 @@ namespace AxCamSDKOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetDevName", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  this.ocx.GetDevName(index);
-            return retVal;
+            return this.ocx.GetDevName(index);
         }
         
         public virtual int OpenDev(int index, int mediaType, int width, int height)
@@ -543,8 +509,7 @@ namespace AxCamSDKOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("OpenDev", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.OpenDev(index, mediaType, width, height);
-            return retVal;
+            return this.ocx.OpenDev(index, mediaType, width, height);
         }
         
         public virtual int CloseDev()
@@ -553,8 +518,7 @@ namespace AxCamSDKOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("CloseDev", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.CloseDev();
-            return retVal;
+            return this.ocx.CloseDev();
         }
         
         public virtual int GetResolutionCount()
@@ -563,8 +527,7 @@ namespace AxCamSDKOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetResolutionCount", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.GetResolutionCount();
-            return retVal;
+            return this.ocx.GetResolutionCount();
         }
         
         public virtual int GetResolutionWidth(int index)
@@ -573,8 +536,7 @@ namespace AxCamSDKOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetResolutionWidth", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.GetResolutionWidth(index);
-            return retVal;
+            return this.ocx.GetResolutionWidth(index);
         }
         
         public virtual int GetResolutionHeight(int index)
@@ -583,8 +545,7 @@ namespace AxCamSDKOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetResolutionHeight", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.GetResolutionHeight(index);
-            return retVal;
+            return this.ocx.GetResolutionHeight(index);
         }
         
         public virtual int SetResolution(int width, int height)
@@ -593,8 +554,7 @@ namespace AxCamSDKOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("SetResolution", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.SetResolution(width, height);
-            return retVal;
+            return this.ocx.SetResolution(width, height);
         }
         
         /// <summary>
@@ -607,8 +567,7 @@ namespace AxCamSDKOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("StartRecord", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.StartRecord(filePath, microphne, videoFormat);
-            return retVal;
+            return this.ocx.StartRecord(filePath, microphne, videoFormat);
         }
         
         public virtual int StopRecord()
@@ -617,8 +576,7 @@ namespace AxCamSDKOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("StopRecord", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.StopRecord();
-            return retVal;
+            return this.ocx.StopRecord();
         }
         
         public virtual string GetDevSN()
@@ -627,8 +585,7 @@ namespace AxCamSDKOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetDevSN", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  this.ocx.GetDevSN();
-            return retVal;
+            return this.ocx.GetDevSN();
         }
         
         /// <summary>
@@ -641,8 +598,7 @@ namespace AxCamSDKOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("SetVideoParameter", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.SetVideoParameter(para1, para2, lvalue, flag);
-            return retVal;
+            return this.ocx.SetVideoParameter(para1, para2, lvalue, flag);
         }
         
         public virtual int ShowImageSettingWindow()
@@ -651,8 +607,7 @@ namespace AxCamSDKOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("ShowImageSettingWindow", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.ShowImageSettingWindow();
-            return retVal;
+            return this.ocx.ShowImageSettingWindow();
         }
         
         public virtual int ShowDevSettingWindow()
@@ -661,8 +616,7 @@ namespace AxCamSDKOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("ShowDevSettingWindow", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.ShowDevSettingWindow();
-            return retVal;
+            return this.ocx.ShowDevSettingWindow();
         }
         
         public virtual int AutoFocus(int type)
@@ -671,8 +625,7 @@ namespace AxCamSDKOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("AutoFocus", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.AutoFocus(type);
-            return retVal;
+            return this.ocx.AutoFocus(type);
         }
         
         public virtual int SetJPGQuanlity(int quanlity)
@@ -681,8 +634,7 @@ namespace AxCamSDKOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("SetJPGQuanlity", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.SetJPGQuanlity(quanlity);
-            return retVal;
+            return this.ocx.SetJPGQuanlity(quanlity);
         }
         
         public virtual string CaptureImage(string filePath)
@@ -691,8 +643,7 @@ namespace AxCamSDKOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("CaptureImage", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  this.ocx.CaptureImage(filePath);
-            return retVal;
+            return this.ocx.CaptureImage(filePath);
         }
         
         public virtual string EncodeBase64(string filePath)
@@ -701,8 +652,7 @@ namespace AxCamSDKOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("EncodeBase64", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  this.ocx.EncodeBase64(filePath);
-            return retVal;
+            return this.ocx.EncodeBase64(filePath);
         }
         
         public virtual int SetAutoCrop(int cropType)
@@ -711,8 +661,7 @@ namespace AxCamSDKOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("SetAutoCrop", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.SetAutoCrop(cropType);
-            return retVal;
+            return this.ocx.SetAutoCrop(cropType);
         }
         
         public virtual int SetCusCrop(int isAvailabel)
@@ -721,8 +670,7 @@ namespace AxCamSDKOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("SetCusCrop", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.SetCusCrop(isAvailabel);
-            return retVal;
+            return this.ocx.SetCusCrop(isAvailabel);
         }
         
         public virtual int SetAdjust(int type)
@@ -731,8 +679,7 @@ namespace AxCamSDKOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("SetAdjust", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.SetAdjust(type);
-            return retVal;
+            return this.ocx.SetAdjust(type);
         }
         
         public virtual int SetDenoise(int isAvailabel)
@@ -741,8 +688,7 @@ namespace AxCamSDKOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("SetDenoise", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.SetDenoise(isAvailabel);
-            return retVal;
+            return this.ocx.SetDenoise(isAvailabel);
         }
         
         public virtual int SetColorStyle(int type)
@@ -751,8 +697,7 @@ namespace AxCamSDKOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("SetColorStyle", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.SetColorStyle(type);
-            return retVal;
+            return this.ocx.SetColorStyle(type);
         }
         
         /// <summary>
@@ -766,8 +711,7 @@ namespace AxCamSDKOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("SetWaterMark", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.SetWaterMark(msg, type, fontSize, fontName, fItalic, fUnderline, fWeight, angle, transparent, colorR, colorG, colorB, isAvailabel);
-            return retVal;
+            return this.ocx.SetWaterMark(msg, type, fontSize, fontName, fItalic, fUnderline, fWeight, angle, transparent, colorR, colorG, colorB, isAvailabel);
         }
         
         public virtual int CombineImage(string imageFilePath1, string imageFilePath2, string imageFilePath, int type)
@@ -776,8 +720,7 @@ namespace AxCamSDKOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("CombineImage", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.CombineImage(imageFilePath1, imageFilePath2, imageFilePath, type);
-            return retVal;
+            return this.ocx.CombineImage(imageFilePath1, imageFilePath2, imageFilePath, type);
         }
         
         public virtual int StartAutoCapture(string dirPath, int type, int param)
@@ -786,8 +729,7 @@ namespace AxCamSDKOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("StartAutoCapture", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.StartAutoCapture(dirPath, type, param);
-            return retVal;
+            return this.ocx.StartAutoCapture(dirPath, type, param);
         }
         
         public virtual string GetDevCusSN()
@@ -796,8 +738,7 @@ namespace AxCamSDKOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetDevCusSN", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  this.ocx.GetDevCusSN();
-            return retVal;
+            return this.ocx.GetDevCusSN();
         }
         
         public virtual int ShowImage(string filePath)
@@ -806,8 +747,7 @@ namespace AxCamSDKOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("ShowImage", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.ShowImage(filePath);
-            return retVal;
+            return this.ocx.ShowImage(filePath);
         }
         
         public virtual int DeleteFile(string filePath)
@@ -816,8 +756,7 @@ namespace AxCamSDKOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("DeleteFile", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.DeleteFile(filePath);
-            return retVal;
+            return this.ocx.DeleteFile(filePath);
         }
         
         public virtual int CreateDirectory(string dirPath)
@@ -826,8 +765,7 @@ namespace AxCamSDKOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("CreateDirectory", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.CreateDirectory(dirPath);
-            return retVal;
+            return this.ocx.CreateDirectory(dirPath);
         }
         
         public virtual int RenameFile(string filePath, string newFilePath)
@@ -836,8 +774,7 @@ namespace AxCamSDKOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("RenameFile", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.RenameFile(filePath, newFilePath);
-            return retVal;
+            return this.ocx.RenameFile(filePath, newFilePath);
         }
         
         public virtual int AddFileToPDFList(string filePath)
@@ -846,8 +783,7 @@ namespace AxCamSDKOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("AddFileToPDFList", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.AddFileToPDFList(filePath);
-            return retVal;
+            return this.ocx.AddFileToPDFList(filePath);
         }
         
         /// <summary>
@@ -859,8 +795,7 @@ namespace AxCamSDKOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("CombinePDF", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.CombinePDF(pdfFilePath, lJpegQuality);
-            return retVal;
+            return this.ocx.CombinePDF(pdfFilePath, lJpegQuality);
         }
         
         public virtual int AddFileToTIFList(string filePath)
@@ -869,8 +804,7 @@ namespace AxCamSDKOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("AddFileToTIFList", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.AddFileToTIFList(filePath);
-            return retVal;
+            return this.ocx.AddFileToTIFList(filePath);
         }
         
         public virtual int CombineTIF(string tifFilePath)
@@ -879,8 +813,7 @@ namespace AxCamSDKOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("CombineTIF", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.CombineTIF(tifFilePath);
-            return retVal;
+            return this.ocx.CombineTIF(tifFilePath);
         }
         
         public virtual int AddFileToZIPList(string filePath)
@@ -889,8 +822,7 @@ namespace AxCamSDKOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("AddFileToZIPList", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.AddFileToZIPList(filePath);
-            return retVal;
+            return this.ocx.AddFileToZIPList(filePath);
         }
         
         public virtual int CombineZIP(string zipFilePath)
@@ -899,8 +831,7 @@ namespace AxCamSDKOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("CombineZIP", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.CombineZIP(zipFilePath);
-            return retVal;
+            return this.ocx.CombineZIP(zipFilePath);
         }
         
         /// <summary>
@@ -913,8 +844,7 @@ namespace AxCamSDKOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("UpdataFileHttp", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  this.ocx.UpdataFileHttp(filePath, url, param);
-            return retVal;
+            return this.ocx.UpdataFileHttp(filePath, url, param);
         }
         
         /// <summary>
@@ -926,8 +856,7 @@ namespace AxCamSDKOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("UpdataFileFtp", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.UpdataFileFtp(filePath, ftpPath, userName, userPsd, targetName);
-            return retVal;
+            return this.ocx.UpdataFileFtp(filePath, ftpPath, userName, userPsd, targetName);
         }
         
         public virtual int InitIDCardOCR()
@@ -936,8 +865,7 @@ namespace AxCamSDKOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("InitIDCardOCR", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.InitIDCardOCR();
-            return retVal;
+            return this.ocx.InitIDCardOCR();
         }
         
         public virtual int UnInitIDCardOCR()
@@ -946,8 +874,7 @@ namespace AxCamSDKOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("UnInitIDCardOCR", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.UnInitIDCardOCR();
-            return retVal;
+            return this.ocx.UnInitIDCardOCR();
         }
         
         public virtual string RecongnizeIDCardOCR(string imagePath, string hearderFilePath, int type)
@@ -956,8 +883,7 @@ namespace AxCamSDKOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("RecongnizeIDCardOCR", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  this.ocx.RecongnizeIDCardOCR(imagePath, hearderFilePath, type);
-            return retVal;
+            return this.ocx.RecongnizeIDCardOCR(imagePath, hearderFilePath, type);
         }
         
         public virtual int NameByIDCard(int n_NameType)
@@ -966,8 +892,7 @@ namespace AxCamSDKOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("NameByIDCard", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.NameByIDCard(n_NameType);
-            return retVal;
+            return this.ocx.NameByIDCard(n_NameType);
         }
         
         public virtual int SetImageRotateMode(int rotateMode)
@@ -976,8 +901,7 @@ namespace AxCamSDKOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("SetImageRotateMode", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.SetImageRotateMode(rotateMode);
-            return retVal;
+            return this.ocx.SetImageRotateMode(rotateMode);
         }
         
         public virtual int InitIDCardRFID()
@@ -986,8 +910,7 @@ namespace AxCamSDKOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("InitIDCardRFID", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.InitIDCardRFID();
-            return retVal;
+            return this.ocx.InitIDCardRFID();
         }
         
         public virtual int UnInitIDCardRFID()
@@ -996,8 +919,7 @@ namespace AxCamSDKOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("UnInitIDCardRFID", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.UnInitIDCardRFID();
-            return retVal;
+            return this.ocx.UnInitIDCardRFID();
         }
         
         public virtual string GetIDCardInfoRFID(string headpicPath)
@@ -1006,8 +928,7 @@ namespace AxCamSDKOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetIDCardInfoRFID", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  this.ocx.GetIDCardInfoRFID(headpicPath);
-            return retVal;
+            return this.ocx.GetIDCardInfoRFID(headpicPath);
         }
         
         public virtual string GetIDCardFingerData(string dataPath)
@@ -1016,8 +937,7 @@ namespace AxCamSDKOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetIDCardFingerData", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  this.ocx.GetIDCardFingerData(dataPath);
-            return retVal;
+            return this.ocx.GetIDCardFingerData(dataPath);
         }
         
         public virtual int InitFingerprint()
@@ -1026,8 +946,7 @@ namespace AxCamSDKOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("InitFingerprint", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.InitFingerprint();
-            return retVal;
+            return this.ocx.InitFingerprint();
         }
         
         public virtual int UnInitFingerprint()
@@ -1036,8 +955,7 @@ namespace AxCamSDKOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("UnInitFingerprint", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.UnInitFingerprint();
-            return retVal;
+            return this.ocx.UnInitFingerprint();
         }
         
         public virtual string GetFingerprint(string bmpPath, string featurePath)
@@ -1046,8 +964,7 @@ namespace AxCamSDKOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetFingerprint", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  this.ocx.GetFingerprint(bmpPath, featurePath);
-            return retVal;
+            return this.ocx.GetFingerprint(bmpPath, featurePath);
         }
         
         public virtual int ContrastFingerprint(string featurePath1, string featurePath2)
@@ -1056,8 +973,7 @@ namespace AxCamSDKOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("ContrastFingerprint", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.ContrastFingerprint(featurePath1, featurePath2);
-            return retVal;
+            return this.ocx.ContrastFingerprint(featurePath1, featurePath2);
         }
         
         /// <summary>
@@ -1069,8 +985,7 @@ namespace AxCamSDKOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("ContrastFingerprintBase64", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.ContrastFingerprintBase64(base64FPFeature1, base64FPFeature2);
-            return retVal;
+            return this.ocx.ContrastFingerprintBase64(base64FPFeature1, base64FPFeature2);
         }
         
         public virtual int ZoomIn()
@@ -1079,8 +994,7 @@ namespace AxCamSDKOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("ZoomIn", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.ZoomIn();
-            return retVal;
+            return this.ocx.ZoomIn();
         }
         
         public virtual int ZoomOut()
@@ -1089,8 +1003,7 @@ namespace AxCamSDKOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("ZoomOut", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.ZoomOut();
-            return retVal;
+            return this.ocx.ZoomOut();
         }
         
         public virtual int OptimalPreview()
@@ -1099,8 +1012,7 @@ namespace AxCamSDKOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("OptimalPreview", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.OptimalPreview();
-            return retVal;
+            return this.ocx.OptimalPreview();
         }
         
         public virtual int OriginalPreview()
@@ -1109,8 +1021,7 @@ namespace AxCamSDKOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("OriginalPreview", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.OriginalPreview();
-            return retVal;
+            return this.ocx.OriginalPreview();
         }
         
         public virtual int GetMediaTypeCount()
@@ -1119,8 +1030,7 @@ namespace AxCamSDKOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetMediaTypeCount", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.GetMediaTypeCount();
-            return retVal;
+            return this.ocx.GetMediaTypeCount();
         }
         
         public virtual string GetMediaTypeName(int mediaIndex)
@@ -1129,8 +1039,7 @@ namespace AxCamSDKOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetMediaTypeName", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  this.ocx.GetMediaTypeName(mediaIndex);
-            return retVal;
+            return this.ocx.GetMediaTypeName(mediaIndex);
         }
         
         public virtual int SetMediaType(int mediaIndex)
@@ -1139,8 +1048,7 @@ namespace AxCamSDKOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("SetMediaType", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.SetMediaType(mediaIndex);
-            return retVal;
+            return this.ocx.SetMediaType(mediaIndex);
         }
         
         public virtual int SetImageFileSign(int isAvailabel)
@@ -1149,8 +1057,7 @@ namespace AxCamSDKOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("SetImageFileSign", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.SetImageFileSign(isAvailabel);
-            return retVal;
+            return this.ocx.SetImageFileSign(isAvailabel);
         }
         
         public virtual int CheckImageFileSign(string filePath)
@@ -1159,8 +1066,7 @@ namespace AxCamSDKOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("CheckImageFileSign", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.CheckImageFileSign(filePath);
-            return retVal;
+            return this.ocx.CheckImageFileSign(filePath);
         }
         
         public virtual int SetFingerprintQuality(int scroe)
@@ -1169,8 +1075,7 @@ namespace AxCamSDKOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("SetFingerprintQuality", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.SetFingerprintQuality(scroe);
-            return retVal;
+            return this.ocx.SetFingerprintQuality(scroe);
         }
         
         public virtual int SetImageDPI(int xDPI, int yDPI)
@@ -1179,8 +1084,7 @@ namespace AxCamSDKOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("SetImageDPI", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.SetImageDPI(xDPI, yDPI);
-            return retVal;
+            return this.ocx.SetImageDPI(xDPI, yDPI);
         }
         
         /// <summary>
@@ -1193,8 +1097,7 @@ namespace AxCamSDKOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("EnableBuzzer", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.EnableBuzzer(count, duration, interval);
-            return retVal;
+            return this.ocx.EnableBuzzer(count, duration, interval);
         }
         
         public virtual int GetVideoEncodeCount()
@@ -1203,8 +1106,7 @@ namespace AxCamSDKOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetVideoEncodeCount", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.GetVideoEncodeCount();
-            return retVal;
+            return this.ocx.GetVideoEncodeCount();
         }
         
         public virtual string GetVideoEncodeName(int index)
@@ -1213,8 +1115,7 @@ namespace AxCamSDKOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetVideoEncodeName", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  this.ocx.GetVideoEncodeName(index);
-            return retVal;
+            return this.ocx.GetVideoEncodeName(index);
         }
         
         public virtual int GetOCRLanguageCount()
@@ -1223,8 +1124,7 @@ namespace AxCamSDKOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetOCRLanguageCount", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.GetOCRLanguageCount();
-            return retVal;
+            return this.ocx.GetOCRLanguageCount();
         }
         
         public virtual string GetOCRLanguageName(int index)
@@ -1233,8 +1133,7 @@ namespace AxCamSDKOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetOCRLanguageName", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  this.ocx.GetOCRLanguageName(index);
-            return retVal;
+            return this.ocx.GetOCRLanguageName(index);
         }
         
         public virtual int AddImageFileToOCRList(string imagePath)
@@ -1243,8 +1142,7 @@ namespace AxCamSDKOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("AddImageFileToOCRList", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.AddImageFileToOCRList(imagePath);
-            return retVal;
+            return this.ocx.AddImageFileToOCRList(imagePath);
         }
         
         public virtual int OCRCombineToFile(string filePath, int language)
@@ -1253,8 +1151,7 @@ namespace AxCamSDKOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("OCRCombineToFile", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.OCRCombineToFile(filePath, language);
-            return retVal;
+            return this.ocx.OCRCombineToFile(filePath, language);
         }
         
         public virtual int OpenKeyDevice()
@@ -1263,8 +1160,7 @@ namespace AxCamSDKOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("OpenKeyDevice", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.OpenKeyDevice();
-            return retVal;
+            return this.ocx.OpenKeyDevice();
         }
         
         public virtual int CloseKeyDevice()
@@ -1273,8 +1169,7 @@ namespace AxCamSDKOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("CloseKeyDevice", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.CloseKeyDevice();
-            return retVal;
+            return this.ocx.CloseKeyDevice();
         }
         
         public virtual int SetLedModeToKeyDev(int mode)
@@ -1283,8 +1178,7 @@ namespace AxCamSDKOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("SetLedModeToKeyDev", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.SetLedModeToKeyDev(mode);
-            return retVal;
+            return this.ocx.SetLedModeToKeyDev(mode);
         }
         
         public virtual int SetLedStateToKeyDev(int state)
@@ -1293,8 +1187,7 @@ namespace AxCamSDKOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("SetLedStateToKeyDev", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.SetLedStateToKeyDev(state);
-            return retVal;
+            return this.ocx.SetLedStateToKeyDev(state);
         }
         
         /// <summary>
@@ -1307,8 +1200,7 @@ namespace AxCamSDKOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("SetImageCusCropRect", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.SetImageCusCropRect(left, top, right, bottom);
-            return retVal;
+            return this.ocx.SetImageCusCropRect(left, top, right, bottom);
         }
         
         /// <summary>
@@ -1321,8 +1213,7 @@ namespace AxCamSDKOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("RecognizeBarcode", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  this.ocx.RecognizeBarcode(srcImage, left, top, right, bottom);
-            return retVal;
+            return this.ocx.RecognizeBarcode(srcImage, left, top, right, bottom);
         }
         
         /// <summary>
@@ -1335,8 +1226,7 @@ namespace AxCamSDKOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("NameByBarcode", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.NameByBarcode(isAvailabel, left, top, right, bottom);
-            return retVal;
+            return this.ocx.NameByBarcode(isAvailabel, left, top, right, bottom);
         }
         
         public virtual int GetDirectoryFileCount(string strDir, int fileType)
@@ -1345,8 +1235,7 @@ namespace AxCamSDKOCXLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetDirectoryFileCount", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.GetDirectoryFileCount(strDir, fileType);
-            return retVal;
+            return this.ocx.GetDirectoryFileCount(strDir, fileType);
         }
         
         /// <summary>

@@ -37,8 +37,7 @@ namespace AxThumbnailLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("setImage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string temp = ocx.setImage(devIndex, filePath);
-            return temp;
+            return ocx.setImage(devIndex, filePath);
         }
 
         public virtual int getCount()
@@ -47,8 +46,7 @@ namespace AxThumbnailLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("getCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int temp = ocx.getCount();
-            return temp;
+            return ocx.getCount();
         }
 
         public virtual bool getCheck(int index)
@@ -57,8 +55,7 @@ namespace AxThumbnailLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("getCheck", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool temp = ocx.getCheck(index);
-            return temp;
+            return ocx.getCheck(index);
         }
 
         public virtual string getFileName(int index)
@@ -67,8 +64,7 @@ namespace AxThumbnailLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("getFileName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string temp = ocx.getFileName(index);
-            return temp;
+            return ocx.getFileName(index);
         }
         public virtual int delFile(string filename)
         {
@@ -76,8 +72,7 @@ namespace AxThumbnailLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("delFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int temp = ocx.delFile(filename);
-            return temp;
+            return ocx.delFile(filename);
         }
 
         /// <summary>
