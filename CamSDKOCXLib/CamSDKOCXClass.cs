@@ -11,8 +11,8 @@ namespace CamSDKOCXLib {
     /// </summary>
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("556DBC8A-FE4A-4DA7-A82E-3926C8D4AC41")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
-    [global::System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.ComSourceInterfacesAttribute("CamSDKOCXLib._DCamSDKOCXEvents\0\0")]
     public class CamSDKOCXClass : _DCamSDKOCX, CamSDKOCX, _DCamSDKOCXEvents_Event {
         

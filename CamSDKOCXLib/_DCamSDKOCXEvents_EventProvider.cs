@@ -17,9 +17,9 @@ namespace CamSDKOCXLib
         {
             IConnectionPoint point = null;
             // Must match the control's event interface exactly.
-            Guid riid = new Guid(new byte[] { 0x43, 12, 0x89, 0x59, 220, 0xbf, 0xe3, 0x4f, 150, 0x1c, 0xa6, 0xc9, 0x90, 0xcf, 0xcd, 0x39 });
+            Guid riid = typeof(_DCamSDKOCXEvents).GUID;
             this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out point);
-            this.m_ConnectionPoint = (IConnectionPoint) point;
+            this.m_ConnectionPoint = point;
             this.m_aEventSinkHelpers = new ArrayList();
         }
 
@@ -29,7 +29,7 @@ namespace CamSDKOCXLib
             try
             {
                 _DCamSDKOCXEvents_SinkHelper helper;
-                int num;
+                int cookie;
                 // lockTaken lets the finally block exit the monitor only if it was actually
                 // entered; locking on this serializes all adds and removes.
                 Monitor.Enter(this, ref lockTaken);
@@ -42,9 +42,8 @@ namespace CamSDKOCXLib
                 // Every add gets its own sink, even for the same handler, because the cookie from
                 // Advise names exactly one subscription.
                 helper = new _DCamSDKOCXEvents_SinkHelper();
-                num = 0;
-                this.m_ConnectionPoint.Advise(helper, out num);
-                helper.m_dwCookie = num;
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
                 helper.m_OnCaptureButtonClickDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -105,16 +104,15 @@ namespace CamSDKOCXLib
             try
             {
                 _DCamSDKOCXEvents_SinkHelper helper;
-                int num;
+                int cookie;
                 Monitor.Enter(this, ref lockTaken);
                 if (this.m_ConnectionPoint == null)
                 {
                     this.Init();
                 }
                 helper = new _DCamSDKOCXEvents_SinkHelper();
-                num = 0;
-                this.m_ConnectionPoint.Advise(helper, out num);
-                helper.m_dwCookie = num;
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
                 helper.m_KeyDevStateDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
