@@ -89,7 +89,7 @@ namespace LED伺服器
             groupBox3.Visible = (load_启用LED03 == "1");
             groupBox4.Visible = (load_启用LED04 == "1");
             groupBox5.Visible = (load_启用LED05 == "1");
-            this.Width = (400) + 50;
+            this.Width = 450;
             tmr_定时发送.Enabled = true;
         }
         #region 通用方法
@@ -362,7 +362,7 @@ namespace LED伺服器
             LedDll.COMMUNICATIONINFO info = GetCommunicationInfo1();
             // A return of 0 means success. Any other code is turned into text by LS_GetError for
             // the log.
-            ret = LedDll.LV_SetBasicInfoEx(ref info, Convert.ToInt32(glo_LED颜色1), Convert.ToInt32(glo_LED灰度1), Convert.ToInt32(glo_LED宽度1), Convert.ToInt32(glo_LED高度1));
+            ret = LedDll.LV_SetBasicInfoEx(ref info, glo_LED颜色1, glo_LED灰度1, glo_LED宽度1, glo_LED高度1);
             if (ret != 0)
             {
                 string str = LedDll.LS_GetError(ret);
@@ -378,7 +378,7 @@ namespace LED伺服器
         {
             int ret;
             LedDll.COMMUNICATIONINFO info = GetCommunicationInfo2();
-            ret = LedDll.LV_SetBasicInfoEx(ref info, Convert.ToInt32(glo_LED颜色2), Convert.ToInt32(glo_LED灰度2), Convert.ToInt32(glo_LED宽度2), Convert.ToInt32(glo_LED高度2));
+            ret = LedDll.LV_SetBasicInfoEx(ref info, glo_LED颜色2, glo_LED灰度2, glo_LED宽度2, glo_LED高度2);
             if (ret != 0)
             {
                 string str = LedDll.LS_GetError(ret);
@@ -394,7 +394,7 @@ namespace LED伺服器
         {
             int ret;
             LedDll.COMMUNICATIONINFO info = GetCommunicationInfo3();
-            ret = LedDll.LV_SetBasicInfoEx(ref info, Convert.ToInt32(glo_LED颜色3), Convert.ToInt32(glo_LED灰度3), Convert.ToInt32(glo_LED宽度3), Convert.ToInt32(glo_LED高度3));
+            ret = LedDll.LV_SetBasicInfoEx(ref info, glo_LED颜色3, glo_LED灰度3, glo_LED宽度3, glo_LED高度3);
             if (ret != 0)
             {
                 string str = LedDll.LS_GetError(ret);
@@ -410,7 +410,7 @@ namespace LED伺服器
         {
             int ret;
             LedDll.COMMUNICATIONINFO info = GetCommunicationInfo4();
-            ret = LedDll.LV_SetBasicInfoEx(ref info, Convert.ToInt32(glo_LED颜色4), Convert.ToInt32(glo_LED灰度4), Convert.ToInt32(glo_LED宽度4), Convert.ToInt32(glo_LED高度4));
+            ret = LedDll.LV_SetBasicInfoEx(ref info, glo_LED颜色4, glo_LED灰度4, glo_LED宽度4, glo_LED高度4);
             if (ret != 0)
             {
                 string str = LedDll.LS_GetError(ret);
@@ -426,7 +426,7 @@ namespace LED伺服器
         {
             int ret;
             LedDll.COMMUNICATIONINFO info = GetCommunicationInfo5();
-            ret = LedDll.LV_SetBasicInfoEx(ref info, Convert.ToInt32(glo_LED颜色5), Convert.ToInt32(glo_LED灰度5), Convert.ToInt32(glo_LED宽度5), Convert.ToInt32(glo_LED高度5));
+            ret = LedDll.LV_SetBasicInfoEx(ref info, glo_LED颜色5, glo_LED灰度5, glo_LED宽度5, glo_LED高度5);
             if (ret != 0)
             {
                 string str = LedDll.LS_GetError(ret);
@@ -464,7 +464,7 @@ namespace LED伺服器
 
             // The program handle is released by LV_DeleteProgram after sending, or when adding
             // the program fails.
-            prog = LedDll.LV_CreateProgramEx(Convert.ToInt32(glo_LED宽度1), Convert.ToInt32(glo_LED高度1), Convert.ToInt32(glo_LED颜色1), Convert.ToInt32(glo_LED灰度1), 0);
+            prog = LedDll.LV_CreateProgramEx(glo_LED宽度1, glo_LED高度1, glo_LED颜色1, glo_LED灰度1, 0);
 
             program_index = 0;
             ret = LedDll.LV_AddProgram(prog, program_index, 0, 1);
@@ -482,8 +482,8 @@ namespace LED伺服器
             area.top = 0;
             // The text area covers the whole screen, from (0,0) to the configured width and
             // height.
-            area.width = Convert.ToInt32(glo_LED宽度1);
-            area.height = Convert.ToInt32(glo_LED高度1);
+            area.width = glo_LED宽度1;
+            area.height = glo_LED高度1;
             area_index = 1;
             LedDll.LV_AddImageTextArea(prog, program_index, area_index, ref area, 1);
             prop = new LedDll.FONTPROP();
@@ -527,7 +527,7 @@ namespace LED伺服器
             }
             info = GetCommunicationInfo2();
 
-            prog = LedDll.LV_CreateProgramEx(Convert.ToInt32(glo_LED宽度2), Convert.ToInt32(glo_LED高度2), Convert.ToInt32(glo_LED颜色2), Convert.ToInt32(glo_LED灰度2), 0);
+            prog = LedDll.LV_CreateProgramEx(glo_LED宽度2, glo_LED高度2, glo_LED颜色2, glo_LED灰度2, 0);
 
             program_index = 0;
             ret = LedDll.LV_AddProgram(prog, program_index, 0, 1);
@@ -542,8 +542,8 @@ namespace LED伺服器
             area = new LedDll.AREARECT();
             area.left = 0;
             area.top = 0;
-            area.width = Convert.ToInt32(glo_LED宽度2);
-            area.height = Convert.ToInt32(glo_LED高度2);
+            area.width = glo_LED宽度2;
+            area.height = glo_LED高度2;
             area_index = 1;
             LedDll.LV_AddImageTextArea(prog, program_index, area_index, ref area, 1);
             prop = new LedDll.FONTPROP();
@@ -587,7 +587,7 @@ namespace LED伺服器
             }
             info = GetCommunicationInfo3();
 
-            prog = LedDll.LV_CreateProgramEx(Convert.ToInt32(glo_LED宽度3), Convert.ToInt32(glo_LED高度3), Convert.ToInt32(glo_LED颜色3), Convert.ToInt32(glo_LED灰度3), 0);
+            prog = LedDll.LV_CreateProgramEx(glo_LED宽度3, glo_LED高度3, glo_LED颜色3, glo_LED灰度3, 0);
 
             program_index = 0;
             ret = LedDll.LV_AddProgram(prog, program_index, 0, 1);
@@ -602,8 +602,8 @@ namespace LED伺服器
             area = new LedDll.AREARECT();
             area.left = 0;
             area.top = 0;
-            area.width = Convert.ToInt32(glo_LED宽度3);
-            area.height = Convert.ToInt32(glo_LED高度3);
+            area.width = glo_LED宽度3;
+            area.height = glo_LED高度3;
             area_index = 1;
             LedDll.LV_AddImageTextArea(prog, program_index, area_index, ref area, 1);
             prop = new LedDll.FONTPROP();
@@ -645,7 +645,7 @@ namespace LED伺服器
             }
             info = GetCommunicationInfo4();
 
-            prog = LedDll.LV_CreateProgramEx(Convert.ToInt32(glo_LED宽度4), Convert.ToInt32(glo_LED高度4), Convert.ToInt32(glo_LED颜色4), Convert.ToInt32(glo_LED灰度4), 0);
+            prog = LedDll.LV_CreateProgramEx(glo_LED宽度4, glo_LED高度4, glo_LED颜色4, glo_LED灰度4, 0);
 
             program_index = 0;
             ret = LedDll.LV_AddProgram(prog, program_index, 0, 1);
@@ -660,8 +660,8 @@ namespace LED伺服器
             area = new LedDll.AREARECT();
             area.left = 0;
             area.top = 0;
-            area.width = Convert.ToInt32(glo_LED宽度4);
-            area.height = Convert.ToInt32(glo_LED高度4);
+            area.width = glo_LED宽度4;
+            area.height = glo_LED高度4;
             area_index = 1;
             LedDll.LV_AddImageTextArea(prog, program_index, area_index, ref area, 1);
             prop = new LedDll.FONTPROP();
@@ -703,7 +703,7 @@ namespace LED伺服器
             }
             info = GetCommunicationInfo5();
 
-            prog = LedDll.LV_CreateProgramEx(Convert.ToInt32(glo_LED宽度5), Convert.ToInt32(glo_LED高度5), Convert.ToInt32(glo_LED颜色5), Convert.ToInt32(glo_LED灰度5), 0);
+            prog = LedDll.LV_CreateProgramEx(glo_LED宽度5, glo_LED高度5, glo_LED颜色5, glo_LED灰度5, 0);
 
             program_index = 0;
             ret = LedDll.LV_AddProgram(prog, program_index, 0, 1);
@@ -718,8 +718,8 @@ namespace LED伺服器
             area = new LedDll.AREARECT();
             area.left = 0;
             area.top = 0;
-            area.width = Convert.ToInt32(glo_LED宽度5);
-            area.height = Convert.ToInt32(glo_LED高度5);
+            area.width = glo_LED宽度5;
+            area.height = glo_LED高度5;
             area_index = 1;
             LedDll.LV_AddImageTextArea(prog, program_index, area_index, ref area, 1);
             prop = new LedDll.FONTPROP();
