@@ -91,48 +91,45 @@ namespace AxCamSDKOCXLib
         {
             add
             {
-                System.EventHandler _local_OnOnCaptureButtonClick;
-                // This local has the same name as the field and hides it inside the accessor. The
-                // field is only reachable as this._OnOnCaptureButtonClick, so renaming either one,
-                // or dropping a "this.", silently changes which one the loop reads or writes.
-                System.EventHandler _OnOnCaptureButtonClick;
+                System.EventHandler current;
+                System.EventHandler expected;
                 // Snapshot of the subscriber list. Delegates are immutable, so the loop builds a
                 // new combined delegate from this snapshot and never edits the stored one in
                 // place.
-                _local_OnOnCaptureButtonClick = this._OnOnCaptureButtonClick;
+                current = this._OnOnCaptureButtonClick;
                 do
                 {
-                    _OnOnCaptureButtonClick = _local_OnOnCaptureButtonClick;
+                    expected = current;
                     // Delegate.Combine with a null current value returns value itself, so the
                     // first subscriber needs no special case.
-                    System.EventHandler _PrevOnOnCaptureButtonClick = ((System.EventHandler)(System.Delegate.Combine(_OnOnCaptureButtonClick, value)));
+                    System.EventHandler updated = ((System.EventHandler)(System.Delegate.Combine(expected, value)));
                     // The swap happens only if the field still holds the snapshot. If another
                     // thread added or removed a handler in the meantime, CompareExchange returns
                     // that newer delegate. The loop then retries with it, so concurrent
                     // subscriptions are never lost and no lock is needed.
-                    _local_OnOnCaptureButtonClick =
+                    current =
                         System.Threading.Interlocked.CompareExchange(ref this._OnOnCaptureButtonClick, 
-                        _PrevOnOnCaptureButtonClick, _OnOnCaptureButtonClick);
+                        updated, expected);
                 }
-                while ((_local_OnOnCaptureButtonClick != _OnOnCaptureButtonClick));
+                while ((current != expected));
             }
             remove
             {
-                System.EventHandler _local_OnOnCaptureButtonClick;
-                System.EventHandler _OnOnCaptureButtonClick;
-                _local_OnOnCaptureButtonClick = this._OnOnCaptureButtonClick;
+                System.EventHandler current;
+                System.EventHandler expected;
+                current = this._OnOnCaptureButtonClick;
                 do
                 {
-                    _OnOnCaptureButtonClick = _local_OnOnCaptureButtonClick;
+                    expected = current;
                     // Delegate.Remove takes out the last matching occurrence. Removing a handler
                     // that was never added returns the list unchanged. Removing the only handler
                     // yields null, which the Raise methods treat as "no subscribers".
-                    System.EventHandler _PrevOnOnCaptureButtonClick = ((System.EventHandler)(System.Delegate.Remove(_OnOnCaptureButtonClick, value)));
-                    _local_OnOnCaptureButtonClick =
+                    System.EventHandler updated = ((System.EventHandler)(System.Delegate.Remove(expected, value)));
+                    current =
                         System.Threading.Interlocked.CompareExchange(ref this._OnOnCaptureButtonClick,
-                        _PrevOnOnCaptureButtonClick, _OnOnCaptureButtonClick);
+                        updated, expected);
                 }
-                while ((_local_OnOnCaptureButtonClick != _OnOnCaptureButtonClick));
+                while ((current != expected));
             }
         }
 
@@ -144,35 +141,34 @@ namespace AxCamSDKOCXLib
         {
             add
             {
-                _DCamSDKOCXEvents_KeyDevStateEventHandler _local_OnKeyDevState;
-                // Same lock-free compare-and-swap pattern as OnCaptureButtonClick. The local again
-                // hides the field of the same name, so the field must be written through "this.".
-                _DCamSDKOCXEvents_KeyDevStateEventHandler _OnKeyDevState;
-                _local_OnKeyDevState = this._OnKeyDevState;
+                _DCamSDKOCXEvents_KeyDevStateEventHandler current;
+                // Same lock-free compare-and-swap pattern as OnCaptureButtonClick.
+                _DCamSDKOCXEvents_KeyDevStateEventHandler expected;
+                current = this._OnKeyDevState;
                 do
                 {
-                    _OnKeyDevState = _local_OnKeyDevState;
-                    _DCamSDKOCXEvents_KeyDevStateEventHandler _PrevOnKeyDevState = ((_DCamSDKOCXEvents_KeyDevStateEventHandler)(System.Delegate.Combine(_OnKeyDevState, value)));
-                    _local_OnKeyDevState =
+                    expected = current;
+                    _DCamSDKOCXEvents_KeyDevStateEventHandler updated = ((_DCamSDKOCXEvents_KeyDevStateEventHandler)(System.Delegate.Combine(expected, value)));
+                    current =
                         System.Threading.Interlocked.CompareExchange(ref this._OnKeyDevState,
-                            _PrevOnKeyDevState, _OnKeyDevState);
+                            updated, expected);
                 }
-                while ((_local_OnKeyDevState != _OnKeyDevState));
+                while ((current != expected));
             }
             remove
             {
-                _DCamSDKOCXEvents_KeyDevStateEventHandler _local_OnKeyDevState;
-                _DCamSDKOCXEvents_KeyDevStateEventHandler _OnKeyDevState;
-                _local_OnKeyDevState = this._OnKeyDevState;
+                _DCamSDKOCXEvents_KeyDevStateEventHandler current;
+                _DCamSDKOCXEvents_KeyDevStateEventHandler expected;
+                current = this._OnKeyDevState;
                 do
                 {
-                    _OnKeyDevState = _local_OnKeyDevState;
-                    _DCamSDKOCXEvents_KeyDevStateEventHandler _PrevOnKeyDevState = ((_DCamSDKOCXEvents_KeyDevStateEventHandler)(System.Delegate.Remove(_OnKeyDevState, value)));
-                    _local_OnKeyDevState =
+                    expected = current;
+                    _DCamSDKOCXEvents_KeyDevStateEventHandler updated = ((_DCamSDKOCXEvents_KeyDevStateEventHandler)(System.Delegate.Remove(expected, value)));
+                    current =
                         System.Threading.Interlocked.CompareExchange(ref this._OnKeyDevState,
-                            _PrevOnKeyDevState, _OnKeyDevState);
+                            updated, expected);
                 }
-                while ((_local_OnKeyDevState != _OnKeyDevState));
+                while ((current != expected));
             }
         }
         

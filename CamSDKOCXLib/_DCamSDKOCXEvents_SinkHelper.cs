@@ -26,11 +26,11 @@ namespace CamSDKOCXLib
             }
         }
 
-        public void KeyDevState(int a)
+        public void KeyDevState(int state)
         {
             if (this.m_KeyDevStateDelegate != null)
             {
-                this.m_KeyDevStateDelegate(a);
+                this.m_KeyDevStateDelegate(state);
             }
         }
 
