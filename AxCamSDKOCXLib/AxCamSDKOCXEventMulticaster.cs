@@ -38,15 +38,13 @@ namespace AxCamSDKOCXLib
 		}
 		public virtual void OnCaptureButtonClick()
 		{
-			System.EventArgs e = new System.EventArgs();
 			// The wrapper control, not this sink, is passed as sender, so handlers see the control
 			// they subscribed to.
-			parent.RaiseOnOnCaptureButtonClick(parent, e);
+			parent.RaiseOnOnCaptureButtonClick(parent, new System.EventArgs());
 		}
 		public virtual void KeyDevState(int state)
 		{
-			_DCamSDKOCXEvents_KeyDevStateEvent e = new _DCamSDKOCXEvents_KeyDevStateEvent(state);
-			parent.RaiseOnKeyDevState(parent, e);
+			parent.RaiseOnKeyDevState(parent, new _DCamSDKOCXEvents_KeyDevStateEvent(state));
 		}
 	}
 
