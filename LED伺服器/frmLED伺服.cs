@@ -762,8 +762,6 @@ namespace LED伺服器
         {
             //LED1..5文本内容
             string fpath = Environment.CurrentDirectory + @"\Led1.txt";
-            string t_patter = "";
-
             if (lb_LED.SelectedIndex == 0)
             {
                 fpath = Environment.CurrentDirectory + @"\Led1.txt";
@@ -784,8 +782,7 @@ namespace LED伺服器
             {
                 fpath = Environment.CurrentDirectory + @"\Led5.txt";
             }
-            t_patter = File.ReadAllText(fpath, System.Text.Encoding.UTF8);
-            txt_测试内容.Text = t_patter;
+            txt_测试内容.Text = File.ReadAllText(fpath, System.Text.Encoding.UTF8);
         }
 
         private void btn_保存测试信息_Click(object sender, EventArgs e)
@@ -820,9 +817,9 @@ namespace LED伺服器
         {
             string fpath = Environment.CurrentDirectory + @"\Led0.txt";
             // A missing or empty Led0.txt is no trigger.
-            string t_patter = File.Exists(fpath) ? File.ReadAllText(fpath, System.Text.Encoding.UTF8) : "";
-            t_patter = t_patter.Length > 0 ? t_patter.Substring(0, 1) : "";
-            if (t_patter == "1")
+            string t_内容 = File.Exists(fpath) ? File.ReadAllText(fpath, System.Text.Encoding.UTF8) : "";
+            t_内容 = t_内容.Length > 0 ? t_内容.Substring(0, 1) : "";
+            if (t_内容 == "1")
             {
                 log_显示日志消息("准备更新LED显示");
                 // The trigger is reset before sending, so one "1" causes exactly one push even if
