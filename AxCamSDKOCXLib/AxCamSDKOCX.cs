@@ -141,8 +141,8 @@ namespace AxCamSDKOCXLib
         {
             add
             {
-                _DCamSDKOCXEvents_KeyDevStateEventHandler current;
                 // Same lock-free compare-and-swap pattern as OnCaptureButtonClick.
+                _DCamSDKOCXEvents_KeyDevStateEventHandler current;
                 _DCamSDKOCXEvents_KeyDevStateEventHandler expected;
                 current = this._OnKeyDevState;
                 do
